@@ -35,4 +35,13 @@ namespace ManageDB.My {
             }
         }
     }
+
+    internal static class MySettingsProperty {
+        
+        public static global::ManageDB.My.MySettings Settings {
+            get {
+                return global::ManageDB.My.MySettings.Default;
+            }
+        }
+    }
 }
